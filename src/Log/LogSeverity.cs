@@ -1,0 +1,11 @@
+namespace DalteVia.Core.Log
+{
+    public enum LogSeverity
+    {
+        DEBUG,
+        INFO,
+        WARN,
+        ERROR,
+        FATAL
+    }
+}
