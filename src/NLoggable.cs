@@ -34,9 +34,7 @@ namespace DalteVia.Core.NLog
 
         protected override void InnerWriteLog(String loggerName, LogSeverity severity, String message)
         {
-            // The loggerName argument is not used; every event goes out under the fixed logger
-            // name "default".
-            var theEvent = new LogEventInfo(GetLogLevel(severity), "default", message);
+            var theEvent = new LogEventInfo(GetLogLevel(severity), loggerName, message);
             logger.Log(theEvent);
         }
     }
